@@ -20,7 +20,6 @@ namespace ClipboardExample {
             foreach(string name in args) {
                 form.MainBindingSource.Add(new Customer { Name = name });
             }
-            // Copy the current customer, then paste it back.
             Utility.PutInClipboard(form.MainBindingSource.Current);
             object pasted = Utility.GetFromClipboard();
             if(form.MainBindingType.IsInstanceOfType(pasted)) {

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Data;
 using System.Windows.Forms;
@@ -42,11 +43,18 @@ namespace ClipboardExample {
                         (byte[])Clipboard.GetData(DataFormats.Serializable))) {
                     memStream.Position = 0;
                     BinaryFormatter binForm = new BinaryFormatter();
+                    binForm.Binder = new BizObjectsBinder();
                     // Read the object from the stream
                     return binForm.Deserialize(memStream);
                 }
             }
             return null;
+        }
+    }
+
+    class BizObjectsBinder : SerializationBinder {
+        public override Type BindToType(string assemblyName, string typeName) {
+            return typeof(Customer).Assembly.GetType(typeName, true);
         }
     }
 }

@@ -1,4 +1,3 @@
-// Stand-in for the DevExpress.XtraEditors library, which no registry here serves.
-// Utility.cs imports the namespace and uses nothing of it, so it is left empty.
+// Empty stand-in for DevExpress.XtraEditors.
 namespace DevExpress.XtraEditors {
 }

@@ -24,6 +24,13 @@ namespace ClipboardExample {
             Customer pasted = Utility.GetFromClipboard() as Customer;
             Check(pasted != null && pasted != ann && pasted.Name == "Ann", "paste gives a new Customer named Ann");
 
+            Utility.PutInClipboard(new Version());
+            try {
+                Utility.GetFromClipboard();
+                Check(false, "a Version is not deserialized");
+            } catch(TypeLoadException) {
+            }
+
             Clipboard.SetText("plain text");
             Check(Utility.GetFromClipboard() == null, "paste without a serialized object gives null");
 
